@@ -1,0 +1,14 @@
+using UnityEngine;
+using System.Collections;
+using System.Collections.Generic;
+
+namespace Hero.Utility
+{
+	public interface IExpression
+	{
+		/// <summary>
+		/// Callers passing a named argument depend on the parameter name valiables.
+		/// </summary>
+		float Calc(IEnumerable<ExpressionVariable> valiables);
+	}
+}
