@@ -3,7 +3,6 @@ using Hero.Character.Action;
 using Hero.Character.Action.Param;
 using Hero.Character.Action.Skill;
 using Hero.Character.Parameter;
-using Hero.Character.Weapon;
 using Hero.Character.Model;
 using Hero.Collision.CollisionObject;
 

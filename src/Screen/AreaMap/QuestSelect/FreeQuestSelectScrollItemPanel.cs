@@ -1,11 +1,8 @@
 using UnityEngine;
 using Hero.Constants;
 using Hero.Resource;
-using Hero.Success;
 using Hero.Utility;
 using Hero.ServerAgent;
-using Hero.UI.ObjectFactory;
-using Hero.UI.ObjectFactory.RablePanel;
 
 namespace Hero.Screen.AreaMap.QuestSelect
 {

@@ -1,0 +1,9 @@
+namespace Hero.Character.Action
+{
+    /// <summary>
+    /// キャラクターのアクション
+    /// </summary>
+    public interface ICharacterAction
+    {
+    }
+}

@@ -1,0 +1,11 @@
+namespace Hero.Character.ActionCommand
+{
+
+/// <summary>
+/// アクションコマンドの基底クラス
+/// </summary>
+public class ActionCommandBase
+{
+}
+
+}

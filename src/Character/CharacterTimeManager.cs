@@ -1,0 +1,9 @@
+namespace Hero.Character
+{
+    /// <summary>
+    /// キャラクターの時間管理
+    /// </summary>
+    public class CharacterTimeManager
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Hero.Character.Collision
+{
+    /// <summary>
+    /// コリジョンファクトリー
+    /// </summary>
+    public class CollisionFactory
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Hero.Character.StateFactory
+{
+    /// <summary>
+    /// キャラクターステートファクトリーの基底クラス
+    /// </summary>
+    public class CharacterStateFactoryBase
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Hero.Character.Voice
+{
+    /// <summary>
+    /// キャラクターボイスプレイヤー
+    /// </summary>
+    public class CharacterVoicePlayer
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Hero.Collision.DamageInfo
+{
+    /// <summary>
+    /// ダメージ情報ファクトリー
+    /// </summary>
+    public class DamageInfoFactory
+    {
+    }
+}

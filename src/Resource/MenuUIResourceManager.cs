@@ -1,0 +1,11 @@
+namespace Hero.Resource
+{
+
+/// <summary>
+/// メニューUIリソースマネージャー
+/// </summary>
+public class MenuUIResourceManager
+{
+}
+
+}

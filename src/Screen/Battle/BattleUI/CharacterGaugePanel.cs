@@ -1,0 +1,9 @@
+namespace Hero.Screen.Battle.BattleUI
+{
+    /// <summary>
+    /// キャラクターゲージパネル
+    /// </summary>
+    public class CharacterGaugePanel
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Hero.Screen.Battle
+{
+    /// <summary>
+    /// ヒットスロー管理
+    /// </summary>
+    public class HitSlowManager
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Hero.Screen.Battle
+{
+    /// <summary>
+    /// 自グループの指令センター
+    /// </summary>
+    public class SelfGroupCommandCenter
+    {
+    }
+}

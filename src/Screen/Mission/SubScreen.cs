@@ -1,0 +1,9 @@
+namespace Hero.Screen.Mission
+{
+    /// <summary>
+    /// サブ画面
+    /// </summary>
+    public class SubScreen
+    {
+    }
+}

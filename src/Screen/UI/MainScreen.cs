@@ -1,0 +1,9 @@
+namespace Hero.Screen.UI
+{
+    /// <summary>
+    /// メイン画面
+    /// </summary>
+    public class MainScreen
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Hero.ServerAgent
+{
+    /// <summary>
+    /// クエスト情報
+    /// </summary>
+    public class QuestInfo
+    {
+    }
+}

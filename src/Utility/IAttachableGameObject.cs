@@ -1,0 +1,9 @@
+namespace Hero.Utility
+{
+	/// <summary>
+	/// アタッチ可能なゲームオブジェクト
+	/// </summary>
+	public interface IAttachableGameObject
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace Hero.Utility
+{
+	/// <summary>
+	/// ゲームオブジェクトのアタッチ先
+	/// </summary>
+	public interface IGameObjectAttachment
+	{
+	}
+}
