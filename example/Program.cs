@@ -111,7 +111,9 @@ static class Program
         var armor = (SuperArmorCharacterParameter)parameter;
         var whole = factory.CreateDamageAction(new DamageInfoBase());
         armor.IsArmorBreak = true;
-        Console.WriteLine("{0}: damage with the armor whole {1}, broken {2}", name, Describe(whole), Describe(factory.CreateDamageAction(new DamageInfoBase())));
+        Console.WriteLine("{0}: damage with the armor whole {1}, broken {2}; blow-off {3}, down {4}, armor break {5}", name, Describe(whole),
+            Describe(factory.CreateDamageAction(new DamageInfoBase())), Describe(factory.CreateBlowOffAction(new DamageInfoBase())),
+            Describe(factory.CreateDownAction(new DamageInfoBase())), Describe(factory.CreateArmorBreakAction()));
     }
 
     static string Describe(ICharacterAction action)
