@@ -48,7 +48,7 @@ public enum TribeType
     /// <summary>
     /// オーク
     /// </summary>
-    Orc = 6
+    Orc = 7
 }
 
 }

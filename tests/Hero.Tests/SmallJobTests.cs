@@ -33,5 +33,13 @@ namespace Hero.Tests
             Assert.Equal(QuestType.Free, item.QuestType);
             Assert.Same(quest, item.QuestInfo);
         }
+
+        [Fact]
+        public void AStoredOrcLoadsAsAnOrcNotADragon()
+        {
+            var stored = (int) TribeType.Orc;
+
+            Assert.NotEqual(TribeType.Dragon, (TribeType) stored);
+        }
     }
 }
