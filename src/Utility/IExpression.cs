@@ -7,8 +7,8 @@ namespace Hero.Utility
 	public interface IExpression
 	{
 		/// <summary>
-		/// Callers passing a named argument depend on the parameter name valiables.
+		/// Callers passing a named argument depend on the parameter name variables.
 		/// </summary>
-		float Calc(IEnumerable<ExpressionVariable> valiables);
+		float Calc(IEnumerable<ExpressionVariable> variables);
 	}
 }

@@ -26,7 +26,7 @@ namespace Hero.Character.ActionFactory
         /// <summary>
         /// Unlike CreateMoveAction, this needs a speed per second and a finite time.
         /// </summary>
-        ICharacterAction CreateMoveToAction(ActionCommand.CharacterDirection direction, float moveParSecond, float time);
+        ICharacterAction CreateMoveToAction(ActionCommand.CharacterDirection direction, float movePerSecond, float time);
         ICharacterAction CreateMoveBackAction(ActionCommand.CharacterDirection direction, float time = float.MaxValue);
         ICharacterAction CreateAttackAction();
         ICharacterAction CreateDamageAction(Hero.Collision.DamageInfo.DamageInfoBase damageInfo);

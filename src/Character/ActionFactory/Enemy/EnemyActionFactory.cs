@@ -59,7 +59,7 @@ namespace Hero.Character.ActionFactory.Enemy
       return new MoveAction(_param, this, direction, _param.CharacterParameter.MovePerSecond, searchCollisionParam, time);
     }
 
-    public virtual ICharacterAction CreateMoveToAction(CharacterDirection direction, float moveParSecond, float time)
+    public virtual ICharacterAction CreateMoveToAction(CharacterDirection direction, float movePerSecond, float time)
     {
       return null;
     }

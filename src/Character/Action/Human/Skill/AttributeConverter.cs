@@ -95,9 +95,9 @@ namespace Hero.Character.Action.Human.Skill
         /// スプライトネームを取得
         /// </summary>
         /// <param name="attribute">属性</param>
-        /// <param name="spreteNamePrefix">スプライトネームのプレフィックス</param>
+        /// <param name="spriteNamePrefix">スプライトネームのプレフィックス</param>
         /// <returns>スプライトネーム</returns>
-        public static String ConvertSpriteName(AttributeType attribute, String spreteNamePrefix)
+        public static String ConvertSpriteName(AttributeType attribute, String spriteNamePrefix)
         {
             // This table is built inside the method because every entry includes the caller's
             // prefix. Shine maps to "light" and None to "normal", so the suffix does not always
@@ -106,12 +106,12 @@ namespace Hero.Character.Action.Human.Skill
             var converter = new ConstantConverter<AttributeType, String>(
                 new ConstantConverter<AttributeType, String>.Item[]
                 {
-                    new ConstantConverter<AttributeType, String>.Item(AttributeType.None, (spreteNamePrefix + "normal")),
-                    new ConstantConverter<AttributeType, String>.Item(AttributeType.Fire, (spreteNamePrefix + "fire")),
-                    new ConstantConverter<AttributeType, String>.Item(AttributeType.Water, (spreteNamePrefix + "water")),
-                    new ConstantConverter<AttributeType, String>.Item(AttributeType.Earth, (spreteNamePrefix + "earth")),
-                    new ConstantConverter<AttributeType, String>.Item(AttributeType.Shine, (spreteNamePrefix + "light")),
-                    new ConstantConverter<AttributeType, String>.Item(AttributeType.Dark, (spreteNamePrefix + "dark"))
+                    new ConstantConverter<AttributeType, String>.Item(AttributeType.None, (spriteNamePrefix + "normal")),
+                    new ConstantConverter<AttributeType, String>.Item(AttributeType.Fire, (spriteNamePrefix + "fire")),
+                    new ConstantConverter<AttributeType, String>.Item(AttributeType.Water, (spriteNamePrefix + "water")),
+                    new ConstantConverter<AttributeType, String>.Item(AttributeType.Earth, (spriteNamePrefix + "earth")),
+                    new ConstantConverter<AttributeType, String>.Item(AttributeType.Shine, (spriteNamePrefix + "light")),
+                    new ConstantConverter<AttributeType, String>.Item(AttributeType.Dark, (spriteNamePrefix + "dark"))
                 },
                 String.Empty
             );
