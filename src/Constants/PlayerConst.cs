@@ -29,7 +29,7 @@ namespace Hero.Constants
         /// </summary>
         public const int NULL_USER_ID = -1;
         public const int USER_ID_DIGIT = 9;
-        public const int TRANSFERED_USER_ID = -100;
+        public const int TRANSFERRED_USER_ID = -100;
         public const string INITIAL_UUID = "AAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAA";
         public const string NULL_SUPPORT_USER_ID = "0";
         public const string DEFAULT_TOKEN_ID = "0";

@@ -17,7 +17,7 @@ namespace Hero.MultiPlay
         string HostPlayerUserID{ get; }
         IEnumerable<string> ConnectedPlayerUserIDs{ get; }
         List<string> Recv();
-        IEnumerable<string> GetFiexedMessageAndClear();
+        IEnumerable<string> GetFixedMessageAndClear();
         List<byte[]> ReceivedByteArrayList();
         void ClearRecvData();
         /// <summary>

@@ -18,7 +18,7 @@ namespace Hero.Character.Model
 		void Attach2DChild(IAttachableGameObject childObject);
 		void Detach2DChild(IAttachableGameObject childObject);
 		void AttachShadowChild(IAttachableGameObject shadowObject);
-		void DettachShadowChild(IAttachableGameObject shadowObject);
+		void DetachShadowChild(IAttachableGameObject shadowObject);
         bool IsTargetObject(GameObject gameObject);
 		Transform FindChild(string name);
 		void Destroy();

@@ -36,7 +36,7 @@ namespace Hero.Character.State
 		Position					=   19,
 		Slide						=   20,
 		MultiPlayPositionAdjust		=   21,
-		MultiPlayDamgeConvert		=   22,
+		MultiPlayDamageConvert		=   22,
 		FinishBlowIdleStop			=   23,
         ParameterChange             =   24,
         Freeze                      =   25,

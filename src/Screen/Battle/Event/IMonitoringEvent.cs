@@ -6,7 +6,7 @@ namespace Hero.Screen.Battle.Event
     public interface IMonitoringEvent
     {
         bool IsFinished{ get; }
-        bool AllwaysUpdate{ get; }
+        bool AlwaysUpdate{ get; }
         void Update();
     }
 }
