@@ -39,7 +39,7 @@ namespace Hero.Sound
         /// When true, Update lowers the music from full to zero and then stops it; when false it
         /// raises the music from zero.
         /// </summary>
-        private bool _isFadeIn;
+        private bool _isFadeOut;
         
         protected SoundPlayer(PreloadResourceLoader resourceLoader)
         {
@@ -112,8 +112,8 @@ namespace Hero.Sound
 
             // If all channels are busy, reuse the one furthest into its clip: times 0.4, 1.2 and
             // 0.1 pick the 1.2 one. Replacing its timer drops any delay pending there.
-            PlayData d = _seDatas.OrderByDescending(d2 => d2.audio.time).First();
-            PlayDelaySE(d, filePath, volume, delayTime);
+            PlayData furthest = _seDatas.OrderByDescending(data => data.audio.time).First();
+            PlayDelaySE(furthest, filePath, volume, delayTime);
         }
         
         private void PlayDelaySE(PlayData data, string filePath, float volume, float delayTime)
@@ -124,8 +124,8 @@ namespace Hero.Sound
                 var audio = data.audio;
                 audio.clip = this.ResourceLoader.Load<AudioClip>(filePath);
 
-                float userV = (float)SoundVolumeSettings.USER_SE_VOLUME / 100f;
-                float maxV = (float)SoundVolumeSettings.SE_MAX_VOLUME / 100f;
+                float userV = SoundVolumeSettings.USER_SE_VOLUME / 100f;
+                float maxV = SoundVolumeSettings.SE_MAX_VOLUME / 100f;
                 
                 // Example: volume 80, user 50 and max 100 give 0.8 × 0.5 × 1 = 0.4.
                 audio.volume = (volume / 100f) * userV * maxV;
@@ -145,7 +145,7 @@ namespace Hero.Sound
             string filePath = SoundVolumeSettings.BGMFilePath[bgmId];
             
             // This is set before the early return, so a stop fade in progress turns into a rise.
-            _isFadeIn = false;
+            _isFadeOut = false;
             
             // Asking again for the music already playing neither restarts it nor changes its
             // volume.
@@ -156,7 +156,7 @@ namespace Hero.Sound
                 this.ResourceLoader.Destroy(_bgmData.audio.clip);
             
             _bgmData.timer = new CountDownTimer(delayTime, () => {
-                float userV = (float)SoundVolumeSettings.USER_BGM_VOLUME / 100f;
+                float userV = SoundVolumeSettings.USER_BGM_VOLUME / 100f;
                 // With a fade, the music starts silent and Update raises it over fadeTime.
                 float v = (fadeTime == 0f) ? 1f : 0f;
                 
@@ -188,7 +188,7 @@ namespace Hero.Sound
             }
             
             // Update stops the music and clears the id once the volume reaches zero.
-            _isFadeIn = true;
+            _isFadeOut = true;
             _maxFadeTime = fadeTime;
             _currentFadeTime = 0f;
         }
@@ -226,10 +226,10 @@ namespace Hero.Sound
                     _currentFadeTime = _maxFadeTime;
                     
                 float rate = _currentFadeTime / _maxFadeTime;
-                float userV = (float)SoundVolumeSettings.USER_BGM_VOLUME / 100f;
+                float userV = SoundVolumeSettings.USER_BGM_VOLUME / 100f;
                 float baseV = GetBaseBGMVolume(_bgmId);
                 
-                _bgmData.audio.volume = baseV * userV * (_isFadeIn ? (1f - rate) : rate);
+                _bgmData.audio.volume = baseV * userV * (_isFadeOut ? (1f - rate) : rate);
                 
                 // Any zero factor, such as user volume 0 or an Unknown id, also stops the music
                 // here.
@@ -259,7 +259,7 @@ namespace Hero.Sound
             if (bgmId == BGM_ID_TABLE.Unknown)
                 return 0f;
 
-            return SoundVolumeSettings.BGMVolumeList[bgmId] / 100f * (float)SoundVolumeSettings.BGM_MAX_VOLUME / 100f;
+            return SoundVolumeSettings.BGMVolumeList[bgmId] / 100f * SoundVolumeSettings.BGM_MAX_VOLUME / 100f;
         }
         
         /// <summary>
