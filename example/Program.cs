@@ -1,5 +1,5 @@
 // Does the host's part that Unity plays in the game: builds the real classes of src/ and prints
-// what each job gives.
+// what each part gives.
 using System;
 using System.Globalization;
 using UnityEngine;

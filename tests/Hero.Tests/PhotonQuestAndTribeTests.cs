@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Hero.Tests
 {
-    public class SmallJobTests
+    public class PhotonQuestAndTribeTests
     {
         [Fact]
         public void APhotonPlayersUserIdIsReadBackFromItsName()
